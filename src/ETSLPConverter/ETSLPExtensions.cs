@@ -24,7 +24,7 @@ namespace ETSLPConverter
             foreach (System.Collections.DictionaryEntry item in resourceSet)
             {
                 var itemLower = item.Value.ToString();
-                if (langTag.StartsWith(itemLower, StringComparison.OrdinalIgnoreCase))
+                if (langTag.Equals(itemLower, StringComparison.OrdinalIgnoreCase) || langTag.StartsWith(itemLower + "-", StringComparison.OrdinalIgnoreCase))
                 {
                     if (Converter.LanguageCodeExceptions.Contains(itemLower.ToLower()))
                     {
