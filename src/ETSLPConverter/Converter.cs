@@ -22,15 +22,15 @@ namespace ETSLPConverter
             var match = string.Empty;
             foreach (System.Collections.DictionaryEntry item in resourceSet)
             {
-                var itemLower = item.Value.ToString();
+                var itemTag = item.Value.ToString();
                 if (etsCode.StartsWith(item.Key.ToString(), System.StringComparison.OrdinalIgnoreCase))
                 {
-                    if (LanguageCodeExceptions.Contains(itemLower.ToLower()))
+                    if (LanguageCodeExceptions.Contains(itemTag.ToLower()))
                     {
-                        return CultureInfo.GetCultureInfo(itemLower);
+                        return CultureInfo.GetCultureInfo(itemTag);
                     }
 
-                    if (string.IsNullOrEmpty(match) || itemLower.IndexOf('-') == -1)
+                    if (string.IsNullOrEmpty(match) || itemTag.IndexOf('-') == -1)
                     {
                         match = item.Value.ToString();
                     }

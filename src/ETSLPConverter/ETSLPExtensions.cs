@@ -23,15 +23,15 @@ namespace ETSLPConverter
             var match = string.Empty;
             foreach (System.Collections.DictionaryEntry item in resourceSet)
             {
-                var itemLower = item.Value.ToString();
-                if (langTag.Equals(itemLower, StringComparison.OrdinalIgnoreCase) || langTag.StartsWith(itemLower + "-", StringComparison.OrdinalIgnoreCase))
+                var itemTag = item.Value.ToString();
+                if (langTag.Equals(itemTag, StringComparison.OrdinalIgnoreCase) || langTag.StartsWith(itemTag + "-", StringComparison.OrdinalIgnoreCase))
                 {
-                    if (Converter.LanguageCodeExceptions.Contains(itemLower.ToLower()))
+                    if (Converter.LanguageCodeExceptions.Contains(itemTag.ToLower()))
                     {
                         return item.Key.ToString();
                     }
 
-                    if (string.IsNullOrEmpty(match) || itemLower.IndexOf('-') == -1)
+                    if (string.IsNullOrEmpty(match) || itemTag.IndexOf('-') == -1)
                     {
                         match = item.Key.ToString();
                     }
